@@ -1,0 +1,24 @@
+using UnityEngine;
+
+/// <summary>
+/// Used to make a specific call to launch an iTween code reference
+/// on the sample website.
+/// </summary>
+public class SampleInfo : MonoBehaviour
+{
+	/// <summary>
+	/// Immediate-mode GUI, so it is rebuilt on every OnGUI call, which can happen several times per
+	/// frame.
+	/// </summary>
+	void OnGUI()
+	{
+		GUILayout.Label("iTween can spin, shake, punch, move, handle audio, fade color and transparency \nand much more with each task needing only one line of code.");
+		GUILayout.BeginHorizontal();
+		GUILayout.Label("iTween works with C#, JavaScript and Boo. For full documentation and examples visit:");
+		// Button returns true only on the frame it is clicked, so the site opens once per click.
+		if(GUILayout.Button("http://itween.pixelplacement.com"))
+			Application.OpenURL("http://itween.pixelplacement.com");
+		GUILayout.EndHorizontal();
+	}	
+
+}
